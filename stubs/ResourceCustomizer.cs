@@ -1,6 +1,5 @@
 /*
  * Stand-in for ResourceCustomizer, a type of an outside shared library that cannot be had here.
- * It holds only what this library calls.
  */
 namespace Infragistics.Shared
 {

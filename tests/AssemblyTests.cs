@@ -14,9 +14,12 @@ public class AssemblyTests
 	[Fact]
 	public void AssemblyCarriesAssemblyRefDetails()
 	{
-		AssemblyName name = typeof(AssemblyRef).Assembly.GetName();
-		Assert.Equal(AssemblyRef.AssemblyName, name.Name);
-		Assert.Equal(AssemblyRef.BinderAssemblyName, name.Name);
+		Assembly assembly = typeof(AssemblyRef).Assembly;
+		Assert.Equal(AssemblyRef.AssemblyName, assembly.GetName().Name);
+		Assert.Equal(AssemblyRef.BinderAssemblyName, assembly.GetName().Name);
+		Assert.Equal(AssemblyRef.AssemblyProduct, assembly.GetCustomAttribute<AssemblyProductAttribute>().Product);
+		Assert.Equal(AssemblyRef.AssemblyDescriptionBase, assembly.GetCustomAttribute<AssemblyDescriptionAttribute>().Description);
+		Assert.Equal(AssemblyRef.Configuration, assembly.GetCustomAttribute<AssemblyConfigurationAttribute>().Configuration);
 	}
 
 	/// <summary>
